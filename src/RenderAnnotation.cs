@@ -871,6 +871,96 @@ namespace Mediapipe
             _unknownFields.WriteTo(ref output);
           }
         }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+          int size = 0;
+          if (rectangle_ != null)
+          {
+            size += 1 + CodedOutputStream.ComputeMessageSize(Rectangle);
+          }
+          if (fillColor_ != null)
+          {
+            size += 1 + CodedOutputStream.ComputeMessageSize(FillColor);
+          }
+          if (_unknownFields != null)
+          {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        public void MergeFrom(FilledRectangle other)
+        {
+          if (other == null)
+          {
+            return;
+          }
+          if (other.rectangle_ != null)
+          {
+            if (rectangle_ == null)
+            {
+              Rectangle = new RenderAnnotation.Types.Rectangle();
+            }
+            Rectangle.MergeFrom(other.Rectangle);
+          }
+          if (other.fillColor_ != null)
+          {
+            if (fillColor_ == null)
+            {
+              FillColor = new Color();
+            }
+            FillColor.MergeFrom(other.FillColor);
+          }
+          _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        public void MergeFrom(CodedInputStream input)
+        {
+          input.ReadRawMessage(this);
+        }
+
+        [DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+        {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0)
+          {
+            switch (tag)
+            {
+              default:
+                _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 10:
+                {
+                  if (rectangle_ == null)
+                  {
+                    Rectangle = new RenderAnnotation.Types.Rectangle();
+                  }
+                  input.ReadMessage(Rectangle);
+                  break;
+                }
+              case 18:
+                {
+                  if (fillColor_ == null)
+                  {
+                    FillColor = new Color();
+                  }
+                  input.ReadMessage(FillColor);
+                  break;
+                }
+            }
+          }
+        }
+
+        private static readonly MessageParser<FilledRectangle> _parser = new MessageParser<FilledRectangle>(() => new FilledRectangle());
       }
     }
   }
