@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using Google.Protobuf;
 using Mediapipe;
 
@@ -16,5 +17,10 @@ Console.WriteLine($"{bytes.Length} bytes; audio decoder options: {back}");
 if (!back.Equals(options)) {
   Console.Error.WriteLine("round trip changed the options");
   return 1;
+}
+
+// Hands a natively allocated buffer to a GlTextureBuffer, whose Dispose frees it.
+using (var buffer = new GlTextureBuffer(Marshal.AllocHGlobal(64))) {
+  Console.WriteLine("texture buffer handle created; disposing frees the native buffer");
 }
 return 0;
