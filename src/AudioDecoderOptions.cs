@@ -17,7 +17,7 @@ namespace Mediapipe {
         private double endTime_;
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static Google.Protobuf.MessageParser<AudioDecoderOptions> Parser {
             get {
                 return _parser;
@@ -25,7 +25,7 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
             get {
                 return AudioDecoderReflection.Descriptor.MessageTypes[1];
@@ -33,7 +33,7 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         Google.Protobuf.Reflection.MessageDescriptor Google.Protobuf.IMessage.Descriptor {
             get {
                 return Descriptor;
@@ -43,12 +43,12 @@ namespace Mediapipe {
         private readonly Google.Protobuf.Collections.RepeatedField<AudioStreamOptions> audioStream_ = new Google.Protobuf.Collections.RepeatedField<AudioStreamOptions>();
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public AudioDecoderOptions() {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public AudioDecoderOptions(AudioDecoderOptions other) : this() {
             _hasBits0 = other._hasBits0;
             audioStream_ = other.audioStream_.Clone();
@@ -58,13 +58,13 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public AudioDecoderOptions Clone() {
             return new AudioDecoderOptions(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public Google.Protobuf.Collections.RepeatedField<AudioStreamOptions> AudioStream {
             get {
                 return audioStream_;
@@ -72,7 +72,7 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public double StartTime {
             get {
                 if ((_hasBits0 & 1) != 0) {
@@ -87,7 +87,7 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public bool HasStartTime {
             get {
                 return (_hasBits0 & 1) != 0;
@@ -95,13 +95,13 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public void ClearStartTime() {
-            _hasBits0 &= -2;
+            _hasBits0 &= ~1;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public double EndTime {
             get {
                 if ((_hasBits0 & 2) != 0) {
@@ -116,7 +116,7 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public bool HasEndTime {
             get {
                 return (_hasBits0 & 2) != 0;
@@ -124,24 +124,24 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public void ClearEndTime() {
-            _hasBits0 &= -3;
+            _hasBits0 &= ~2;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public override bool Equals(object other) {
             return Equals(other as AudioDecoderOptions);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public bool Equals(AudioDecoderOptions other) {
             if (other == null) {
                 return false;
             }
-            if ((object)other == (object)this) {
+            if (ReferenceEquals(other, this)) {
                 return true;
             }
             if (!audioStream_.Equals(other.audioStream_)) {
@@ -153,57 +153,57 @@ namespace Mediapipe {
             if (!Google.Protobuf.Collections.ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(EndTime, other.EndTime)) {
                 return false;
             }
-            return object.Equals((object)_unknownFields, (object)other._unknownFields);
+            return Equals(_unknownFields, other._unknownFields);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public override int GetHashCode() {
             int hash = 1;
-            hash ^= ((object)audioStream_).GetHashCode();
+            hash ^= audioStream_.GetHashCode();
             if (HasStartTime) {
                 hash ^= Google.Protobuf.Collections.ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(StartTime);
             }
             if (HasEndTime) {
                 hash ^= Google.Protobuf.Collections.ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(EndTime);
             }
-            if ((object)_unknownFields != null) {
-                hash ^= ((object)_unknownFields).GetHashCode();
+            if (_unknownFields != null) {
+                hash ^= _unknownFields.GetHashCode();
             }
             return hash;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public override string ToString() {
-            return Google.Protobuf.JsonFormatter.ToDiagnosticString((Google.Protobuf.IMessage)this);
+            return Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public void WriteTo(Google.Protobuf.CodedOutputStream output) {
-            output.WriteRawMessage((Google.Protobuf.IMessage)this);
+            output.WriteRawMessage(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         void Google.Protobuf.IBufferMessage.InternalWriteTo(ref Google.Protobuf.WriteContext output) {
             audioStream_.WriteTo(ref output, _repeated_audioStream_codec);
             if (HasStartTime) {
-                output.WriteRawTag((byte)17);
+                output.WriteRawTag(17);
                 output.WriteDouble(StartTime);
             }
             if (HasEndTime) {
-                output.WriteRawTag((byte)25);
+                output.WriteRawTag(25);
                 output.WriteDouble(EndTime);
             }
-            if ((object)_unknownFields != null) {
+            if (_unknownFields != null) {
                 _unknownFields.WriteTo(ref output);
             }
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public int CalculateSize() {
             int size = 0;
             size += audioStream_.CalculateSize(_repeated_audioStream_codec);
@@ -213,19 +213,19 @@ namespace Mediapipe {
             if (HasEndTime) {
                 size += 9;
             }
-            if ((object)_unknownFields != null) {
+            if (_unknownFields != null) {
                 size += _unknownFields.CalculateSize();
             }
             return size;
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public void MergeFrom(AudioDecoderOptions other) {
             if (other == null) {
                 return;
             }
-            audioStream_.Add((System.Collections.Generic.IEnumerable<AudioStreamOptions>)other.audioStream_);
+            audioStream_.Add(other.audioStream_);
             if (other.HasStartTime) {
                 StartTime = other.StartTime;
             }
@@ -236,13 +236,13 @@ namespace Mediapipe {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public void MergeFrom(Google.Protobuf.CodedInputStream input) {
-            input.ReadRawMessage((Google.Protobuf.IMessage)this);
+            input.ReadRawMessage(this);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input) {
             uint tag;
             while ((tag = input.ReadTag()) != 0u) {
@@ -263,9 +263,7 @@ namespace Mediapipe {
             }
         }
         
-        private static readonly Google.Protobuf.MessageParser<AudioDecoderOptions> _parser = new Google.Protobuf.MessageParser<AudioDecoderOptions>(new System.Func<AudioDecoderOptions>(() => {
-            return new AudioDecoderOptions();
-        }));
+        private static readonly Google.Protobuf.MessageParser<AudioDecoderOptions> _parser = new Google.Protobuf.MessageParser<AudioDecoderOptions>(() => new AudioDecoderOptions());
         private static readonly Google.Protobuf.FieldCodec<AudioStreamOptions> _repeated_audioStream_codec = Google.Protobuf.FieldCodec.ForMessage<AudioStreamOptions>(10u, AudioStreamOptions.Parser);
 
         private static readonly double StartTimeDefaultValue = 0d;
@@ -273,7 +271,7 @@ namespace Mediapipe {
         private static readonly double EndTimeDefaultValue = 0d;
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", (string)null)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
         public static class Extensions {
 
             public static readonly Google.Protobuf.Extension<CalculatorOptions, AudioDecoderOptions> Ext = new Google.Protobuf.Extension<CalculatorOptions, AudioDecoderOptions>(263370674, Google.Protobuf.FieldCodec.ForMessage<AudioDecoderOptions>(2106965394u, AudioDecoderOptions.Parser));
