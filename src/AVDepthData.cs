@@ -13,39 +13,33 @@ namespace Mediapipe {
   /// C# equivalent of AVDepthData for ease of use
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  [global::System.Runtime.CompilerServices.CompilerGenerated]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public sealed class AVDepthData : pb::IMessage<AVDepthData>, pb::IBufferMessage {
     private static readonly pb::MessageParser<AVDepthData> _parser = new pb::MessageParser<AVDepthData>(() => new AVDepthData());
     private pb::UnknownFieldSet _unknownFields;
     private int _hasBits0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pb::MessageParser<AVDepthData> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::Mediapipe.ARCaptureMetadataReflection.Descriptor.MessageTypes[1]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public AVDepthData() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public AVDepthData(AVDepthData other) : this() {
       // Presence bits are copied with the values, so an unset field stays unset in the copy even
@@ -72,7 +66,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public AVDepthData Clone() {
       return new AVDepthData(this);
@@ -84,7 +77,6 @@ namespace Mediapipe {
 
     private pb::ByteString depthDataMap_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public pb::ByteString DepthDataMap {
       // Reads of an unset field return an empty ByteString, never null; HasDepthDataMap is the
@@ -97,7 +89,6 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMap field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMap {
       // Presence for reference fields is carried by null, not by _hasBits0, so these fields use no
@@ -106,7 +97,6 @@ namespace Mediapipe {
     }
     /// <summary>Clears the value of the DepthDataMap field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMap() {
       depthDataMap_ = null;
@@ -118,7 +108,6 @@ namespace Mediapipe {
 
     private string depthDataType_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public string DepthDataType {
       get { return depthDataType_ ?? DepthDataTypeDefaultValue; }
@@ -129,14 +118,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataType field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataType {
       get { return depthDataType_ != null; }
     }
     /// <summary>Clears the value of the DepthDataType field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataType() {
       depthDataType_ = null;
@@ -152,7 +139,6 @@ namespace Mediapipe {
 
     private global::Mediapipe.AVDepthData.Types.Accuracy depthDataAccuracy_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Mediapipe.AVDepthData.Types.Accuracy DepthDataAccuracy {
       // Bit 1 of _hasBits0 records presence, so the getter can tell an explicit value from an
@@ -165,14 +151,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataAccuracy field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataAccuracy {
       get { return (_hasBits0 & 1) != 0; }
     }
     /// <summary>Clears the value of the DepthDataAccuracy field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataAccuracy() {
       // Only the presence bit is reset; the stale value is never returned because the getter
@@ -186,7 +170,6 @@ namespace Mediapipe {
 
     private bool depthDataFiltered_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool DepthDataFiltered {
       // Bit 2 tracks presence; unset reads as false.
@@ -198,14 +181,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataFiltered field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataFiltered {
       get { return (_hasBits0 & 2) != 0; }
     }
     /// <summary>Clears the value of the DepthDataFiltered field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataFiltered() {
       _hasBits0 &= ~2;
@@ -217,7 +198,6 @@ namespace Mediapipe {
 
     private global::Mediapipe.AVDepthData.Types.Quality depthDataQuality_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Mediapipe.AVDepthData.Types.Quality DepthDataQuality {
       // Bit 4 tracks presence; unset reads as UndefinedQuality.
@@ -229,14 +209,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataQuality field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataQuality {
       get { return (_hasBits0 & 4) != 0; }
     }
     /// <summary>Clears the value of the DepthDataQuality field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataQuality() {
       _hasBits0 &= ~4;
@@ -246,7 +224,6 @@ namespace Mediapipe {
     public const int CameraCalibrationDataFieldNumber = 6;
     private global::Mediapipe.AVCameraCalibrationData cameraCalibrationData_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public global::Mediapipe.AVCameraCalibrationData CameraCalibrationData {
       // Calibration has no Has method; null means absent and the getter returns null, not an empty
@@ -263,7 +240,6 @@ namespace Mediapipe {
 
     private float depthDataMapOriginalMinimumValue_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public float DepthDataMapOriginalMinimumValue {
       // Bit 8 tracks presence; unset reads as 0.
@@ -275,14 +251,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMapOriginalMinimumValue field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMapOriginalMinimumValue {
       get { return (_hasBits0 & 8) != 0; }
     }
     /// <summary>Clears the value of the DepthDataMapOriginalMinimumValue field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMapOriginalMinimumValue() {
       _hasBits0 &= ~8;
@@ -294,7 +268,6 @@ namespace Mediapipe {
 
     private float depthDataMapOriginalMaximumValue_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public float DepthDataMapOriginalMaximumValue {
       // Bit 16 tracks presence; unset reads as 0.
@@ -306,14 +279,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMapOriginalMaximumValue field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMapOriginalMaximumValue {
       get { return (_hasBits0 & 16) != 0; }
     }
     /// <summary>Clears the value of the DepthDataMapOriginalMaximumValue field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMapOriginalMaximumValue() {
       _hasBits0 &= ~16;
@@ -325,7 +296,6 @@ namespace Mediapipe {
 
     private int depthDataMapWidth_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int DepthDataMapWidth {
       // Bit 32 tracks presence; unset reads as 0.
@@ -337,14 +307,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMapWidth field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMapWidth {
       get { return (_hasBits0 & 32) != 0; }
     }
     /// <summary>Clears the value of the DepthDataMapWidth field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMapWidth() {
       _hasBits0 &= ~32;
@@ -356,7 +324,6 @@ namespace Mediapipe {
 
     private int depthDataMapHeight_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int DepthDataMapHeight {
       // Bit 64 tracks presence; unset reads as 0.
@@ -368,14 +335,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMapHeight field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMapHeight {
       get { return (_hasBits0 & 64) != 0; }
     }
     /// <summary>Clears the value of the DepthDataMapHeight field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMapHeight() {
       _hasBits0 &= ~64;
@@ -387,7 +352,6 @@ namespace Mediapipe {
 
     private pb::ByteString depthDataMapRawValues_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public pb::ByteString DepthDataMapRawValues {
       // Unset reads as empty; HasDepthDataMapRawValues tells unset from set-to-empty.
@@ -398,28 +362,24 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the DepthDataMapRawValues field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDepthDataMapRawValues {
       get { return depthDataMapRawValues_ != null; }
     }
     /// <summary>Clears the value of the DepthDataMapRawValues field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDepthDataMapRawValues() {
       depthDataMapRawValues_ = null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as AVDepthData);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool Equals(AVDepthData other) {
       if (ReferenceEquals(other, null)) {
@@ -448,7 +408,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
@@ -472,21 +431,18 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       // WriteRawMessage routes to InternalWriteTo below.
       output.WriteRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       if (HasDepthDataMap) {
@@ -546,7 +502,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int CalculateSize() {
       // Each term must match what InternalWriteTo emits; every tag here is one byte because field
@@ -594,7 +549,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void MergeFrom(AVDepthData other) {
       // A null source is ignored rather than raising.
@@ -645,7 +599,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       // ReadRawMessage routes to InternalMergeFrom below; reading merges into existing values
@@ -653,7 +606,6 @@ namespace Mediapipe {
       input.ReadRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
@@ -724,7 +676,6 @@ namespace Mediapipe {
     #region Nested types
     /// <summary>Container for nested types declared in the AVDepthData message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static class Types {
       /// <summary>

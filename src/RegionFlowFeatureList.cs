@@ -25,12 +25,10 @@ namespace Mediapipe {
     /// </summary>
     private int _hasBits0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pb::MessageParser<RegionFlowFeatureList> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 5 is this message's position among the message types of the RegionFlowReflection
@@ -39,19 +37,16 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public RegionFlowFeatureList() {
         }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public RegionFlowFeatureList(RegionFlowFeatureList other) : this() {
       // Presence bits are copied together with the values, so the copy reports the same Has...
@@ -77,7 +72,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public RegionFlowFeatureList Clone() {
       // Returns an independent copy built by the copy constructor.
@@ -90,7 +84,6 @@ namespace Mediapipe {
         = pb::FieldCodec.ForMessage(10, global::Mediapipe.RegionFlowFeature.Parser);
     private readonly pbc::RepeatedField<global::Mediapipe.RegionFlowFeature> feature_ = new pbc::RepeatedField<global::Mediapipe.RegionFlowFeature>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public pbc::RepeatedField<global::Mediapipe.RegionFlowFeature> Feature {
       // The getter returns the live list and there is no setter. Callers change features by
@@ -108,7 +101,6 @@ namespace Mediapipe {
     /// from.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int FrameWidth {
       // An unset width reads as 0, the same as an explicit 0. Use HasFrameWidth to tell them
@@ -121,14 +113,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "frame_width" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasFrameWidth {
       get { return (_hasBits0 & 1) != 0; }
     }
     /// <summary>Clears the value of the "frame_width" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearFrameWidth() {
       // Clearing drops only the presence bit; frameWidth_ keeps its old value. The getter hides
@@ -142,7 +132,6 @@ namespace Mediapipe {
 
     private int frameHeight_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int FrameHeight {
       // An unset height reads as 0; use HasFrameHeight to tell an unset height from a stored 0.
@@ -154,14 +143,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "frame_height" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasFrameHeight {
       get { return (_hasBits0 & 2) != 0; }
     }
     /// <summary>Clears the value of the "frame_height" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearFrameHeight() {
       _hasBits0 &= ~2;
@@ -181,7 +168,6 @@ namespace Mediapipe {
     ///  InvertedMotionStabilization).
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool Unstable {
       // Reads as false while bit 4 is clear; HasUnstable separates an unset flag from an explicit
@@ -194,14 +180,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "unstable" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasUnstable {
       get { return (_hasBits0 & 4) != 0; }
     }
     /// <summary>Clears the value of the "unstable" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearUnstable() {
       _hasBits0 &= ~4;
@@ -213,7 +197,6 @@ namespace Mediapipe {
 
     private int distanceFromBorder_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int DistanceFromBorder {
       // Reads as 0 while bit 8 is clear.
@@ -225,14 +208,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "distance_from_border" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasDistanceFromBorder {
       get { return (_hasBits0 & 8) != 0; }
     }
     /// <summary>Clears the value of the "distance_from_border" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearDistanceFromBorder() {
       _hasBits0 &= ~8;
@@ -249,7 +230,6 @@ namespace Mediapipe {
     /// value the blurrier the frame.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public float BlurScore {
       // Reads as 0 while bit 16 is clear, which is indistinguishable from a score of 0 without
@@ -262,14 +242,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "blur_score" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasBlurScore {
       get { return (_hasBits0 & 16) != 0; }
     }
     /// <summary>Clears the value of the "blur_score" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearBlurScore() {
       _hasBits0 &= ~16;
@@ -286,7 +264,6 @@ namespace Mediapipe {
     /// than 255 are not aliased.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool LongTracks {
       get { if ((_hasBits0 & 32) != 0) { return longTracks_; } else { return LongTracksDefaultValue; } }
@@ -297,14 +274,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "long_tracks" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasLongTracks {
       get { return (_hasBits0 & 32) != 0; }
     }
     /// <summary>Clears the value of the "long_tracks" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearLongTracks() {
       _hasBits0 &= ~32;
@@ -321,7 +296,6 @@ namespace Mediapipe {
     /// have been zeroed, the fraction would be 0.1f.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public float FracLongFeaturesRejected {
       // Reads as 0 while bit 64 is clear. In the header example, 10 zeroed tracks out of 100 long
@@ -334,14 +308,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "frac_long_features_rejected" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasFracLongFeaturesRejected {
       get { return (_hasBits0 & 64) != 0; }
     }
     /// <summary>Clears the value of the "frac_long_features_rejected" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearFracLongFeaturesRejected() {
       _hasBits0 &= ~64;
@@ -364,7 +336,6 @@ namespace Mediapipe {
     /// number is not set.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public float VisualConsistency {
       // While bit 128 is clear this returns -1, even if visualConsistency_ still holds an older
@@ -377,14 +348,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "visual_consistency" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasVisualConsistency {
       get { return (_hasBits0 & 128) != 0; }
     }
     /// <summary>Clears the value of the "visual_consistency" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearVisualConsistency() {
       _hasBits0 &= ~128;
@@ -400,7 +369,6 @@ namespace Mediapipe {
     /// Usually only set if a valid VideoFrame ts was passed for this frame.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public long TimestampUsec {
       // Reads as 0 while bit 256 is clear, so check HasTimestampUsec before treating 0 as a real
@@ -413,14 +381,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "timestamp_usec" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasTimestampUsec {
       get { return (_hasBits0 & 256) != 0; }
     }
     /// <summary>Clears the value of the "timestamp_usec" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearTimestampUsec() {
       _hasBits0 &= ~256;
@@ -436,7 +402,6 @@ namespace Mediapipe {
     /// populated if at least one valid region flow was computed on this frame).
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int MatchFrame {
       // Reads as 0 while bit 512 is clear.
@@ -448,14 +413,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "match_frame" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasMatchFrame {
       get { return (_hasBits0 & 512) != 0; }
     }
     /// <summary>Clears the value of the "match_frame" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearMatchFrame() {
       _hasBits0 &= ~512;
@@ -471,7 +434,6 @@ namespace Mediapipe {
     /// identically to a previous frame.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool IsDuplicated {
       // Reads as false while bit 1024 is clear.
@@ -483,14 +445,12 @@ namespace Mediapipe {
     }
     /// <summary>Gets whether the "is_duplicated" field is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool HasIsDuplicated {
       get { return (_hasBits0 & 1024) != 0; }
     }
     /// <summary>Clears the value of the "is_duplicated" field</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void ClearIsDuplicated() {
       _hasBits0 &= ~1024;
@@ -502,7 +462,6 @@ namespace Mediapipe {
         = pb::FieldCodec.ForInt32(104);
     private readonly pbc::RepeatedField<int> activelyDiscardedTrackedIds_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public pbc::RepeatedField<int> ActivelyDiscardedTrackedIds {
       // Live list with no setter. Ids are appended on merge and parse, and never de-duplicated
@@ -511,14 +470,12 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as RegionFlowFeatureList);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public bool Equals(RegionFlowFeatureList other) {
       // A null argument, including an object of another type passed through Equals(object), never
@@ -554,7 +511,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override int GetHashCode() {
       // Each set field is folded in with XOR. Unset scalars contribute nothing.
@@ -581,7 +537,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override string ToString() {
       // Produces diagnostic JSON text, not the binary form.
@@ -589,14 +544,12 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       // Delegates to InternalWriteTo through the buffer-based writer.
       output.WriteRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Fields are written in ascending field-number order, and unset scalars are skipped
@@ -660,7 +613,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public int CalculateSize() {
       // This must agree byte for byte with InternalWriteTo. Every field number here is below 16,
@@ -715,7 +667,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void MergeFrom(RegionFlowFeatureList other) {
       // Merging from null is a no-op.
@@ -766,7 +717,6 @@ namespace Mediapipe {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       // Delegates to InternalMergeFrom. The parsed data is merged into this instance rather than
@@ -774,7 +724,6 @@ namespace Mediapipe {
       input.ReadRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.Runtime.CompilerServices.CompilerGenerated]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
