@@ -338,7 +338,7 @@ namespace Mediapipe {
 
     #endregion
 
-    #region Static things
+    #region Static members
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pb::MessageParser<FrameAnnotation> Parser { get { return _parser; } }
